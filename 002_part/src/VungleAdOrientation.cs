@@ -1,0 +1,4 @@
+public enum VungleAdOrientation {
+	AutoRotate = 0,
+	MatchVideo = 1
+}

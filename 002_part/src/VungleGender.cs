@@ -1,0 +1,5 @@
+public enum VungleGender {
+	None = -1,
+	Male = 0,
+	Female = 1
+}
