@@ -11,7 +11,7 @@ public class LevelSelectionScript : MonoBehaviour
 	
 	public static string[] yellowGameObjects = new string[] {"yellow_1","yellow_2","yellow_3","yellow_4","yellow_5","yellow_6","yellow_7","yellow_8","yellow_9","yellow_10","yellow_11","yellow_12","yellow_13","yellow_14","yellow_15","yellow_16","yellow_17","yellow_18","yellow_19","yellow_20","yellow_21","yellow_22"};
 	public static string[] pinkGameObjects = new string[] {"Pink_1","Pink_2","Pink_3","Pink_4","Pink_5","Pink_6","Pink_7","Pink_8","Pink_9","Pink_10","Pink_11","Pink_12","Pink_13","Pink_14","Pink_15","Pink_16","Pink_17","Pink_18","Pink_19","Pink_20","Pink_21","Pink_22"};
-	public static string[] greenGameObjects = new string[] {"Green_1","Green_2","Green_3","Green_4","Green_5","Green_6","Green_7","Green_8","Green_9","Green_10","Green_11","Green_12","Green_13","Green_14","Green_15","Green_16","Green_17","Green_18","Green_19","Green_20","Green_21","Green_22","Green_23","Green_24","Green_25"};
+	public static string[] greenGameObjects = new string[] {"Green_1","Green_2","Green_3","Green_4","Green_5","Green_6","Green_7","Green_8","Green_9","Green_10","Green_11","Green_12","Green_13","Green_14","Green_15","Green_16","Green_17","Green_18","Green_19","Green_20","Green_21","Green_22","Green_23","Green_24","Green_25","Green_26"};
 	public static string[] blueGameObjects = new string[] {"Blue_1","Blue_2","Blue_3","Blue_4","Blue_5","Blue_6","Blue_7","Blue_8","Blue_9","Blue_10","Blue_11","Blue_12","Blue_13"};
 	public static string[] redGameObjects = new string[] {"Red_1","Red_2","Red_3","Red_4","Red_5","Red_6","Red_7"};
 	

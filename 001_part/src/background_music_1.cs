@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class background_music_1 : MonoBehaviour
+{
+	public static bool background_once;
+}
