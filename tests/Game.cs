@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -43,5 +45,54 @@ public abstract class Game
 	protected static bool Active (string name)
 	{
 		return Host.Object(name).active;
+	}
+
+	/// Opens a level through the level modes and level selection, as a person would; mode 1 level 1 goes by Tutorial.
+	protected void StartLevel (int mode, int level)
+	{
+		Do("load LevelModes", "send OnMode_" + mode, "load LevelSelection", "send Level_" + level, "frames 1");
+		if (Host.SceneName == "Tutorial") Do("load GamePlay");
+		Assert.Equal("GamePlay", Host.SceneName);
+	}
+
+	/// The hidden objects on screen.
+	protected static IEnumerable<UISprite> OnScreen ()
+	{
+		return Host.Objects.Where(o => o.active && o.GetComponents<OnClickScript>().Length > 0).Select(o => o.GetComponents<UISprite>().Single());
+	}
+
+	/// An object on screen whose sprite one of the level's open objectives asks for, or null.
+	protected static UISprite Wanted ()
+	{
+		return OnScreen().FirstOrDefault(s => Enumerable.Range(0, GamePlayScript._objectiveValue)
+			.Any(i => GamePlayScript.labelCounter[i] > 0 && ((string[])LevelSelectionScript.StoreArrayList[i]).Contains(s.spriteName)));
+	}
+
+	/// Taps what the objectives ask for until all are found; the first tap also tells the game its objectives.
+	protected string CompleteLevel ()
+	{
+		string printed = Do("click " + OnScreen().First().name, "wait 1.1");
+		for (UISprite s; GamePlayScript.FinalCounter > 0 && (s = Wanted()) != null; ) printed += Do("click " + s.name, "wait 0.3");
+		Assert.Equal(0, GamePlayScript.FinalCounter);
+		return printed + Do("frames 2");
+	}
+
+	/// Runs the player as its own process on this test's PlayerPrefs file.
+	protected string RunPlayer (string commands)
+	{
+		ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Program.dll"))
+		{
+			RedirectStandardInput = true,
+			RedirectStandardOutput = true,
+		};
+		start.Environment["PLAYERPREFS_FILE"] = prefsFile;
+		using (Process player = Process.Start(start))
+		{
+			player.StandardInput.Write(commands);
+			player.StandardInput.Close();
+			string printed = player.StandardOutput.ReadToEnd();
+			player.WaitForExit();
+			return printed;
+		}
 	}
 }
