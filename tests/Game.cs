@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 using Xunit;
 
@@ -18,7 +20,32 @@ public abstract class Game
 	protected Game ()
 	{
 		Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefsFile);
+		Host.Reset();
+		NewProcess();
 		Restart();
+	}
+
+	static Dictionary<FieldInfo, object> firstValues;
+
+	/// Puts the game's static state back as a new process of the app had it on a fresh install: the tests share one process.
+	static void NewProcess ()
+	{
+		if (firstValues == null)
+		{
+			firstValues = new Dictionary<FieldInfo, object>();
+			foreach (Type type in typeof(GamePlayScript).Assembly.GetTypes().Where(t => !t.Name.StartsWith("<")))
+			{
+				RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+				foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+					if (!field.IsLiteral && !field.IsInitOnly) firstValues[field] = Copy(field.GetValue(null));
+			}
+		}
+		foreach (KeyValuePair<FieldInfo, object> first in firstValues) first.Key.SetValue(null, Copy(first.Value));
+	}
+
+	static object Copy (object value)
+	{
+		return value is Array ? ((Array)value).Clone() : value;
 	}
 
 	/// A new start of the player on the same PlayerPrefs file.
