@@ -54,14 +54,16 @@ public abstract class Game
 		output = new StringWriter();
 		Host.Output = output;
 		Player.Start();
+		Do();
 	}
 
-	/// Runs the commands and returns what they printed.
+	/// Runs the commands and returns what was printed since the last time.
 	protected string Do (params string[] commands)
 	{
-		output.GetStringBuilder().Clear();
 		foreach (string command in commands) Player.Command(command);
-		return output.ToString();
+		string printed = output.ToString();
+		output.GetStringBuilder().Clear();
+		return printed;
 	}
 
 	protected static T Get<T> (string name) where T : Component
