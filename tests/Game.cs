@@ -12,7 +12,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// Drives the console player in this process: a fresh PlayerPrefs file, the start at the main menu, then commands.
-public abstract class Game
+public abstract class Game : IDisposable
 {
 	protected readonly string prefsFile = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
 	StringWriter output;
@@ -23,6 +23,11 @@ public abstract class Game
 		Host.Reset();
 		NewProcess();
 		Restart();
+	}
+
+	public void Dispose ()
+	{
+		File.Delete(prefsFile);
 	}
 
 	static Dictionary<FieldInfo, object> firstValues;

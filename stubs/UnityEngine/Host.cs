@@ -93,7 +93,7 @@ namespace UnityEngine
 		static IEnumerable<MonoBehaviour> Running ()
 		{
 			return objects.ToList().SelectMany(o => o.components.OfType<MonoBehaviour>().ToList())
-				.Where(b => b.enabled && b.gameObject.active && objects.Contains(b.gameObject)).ToList();
+				.Where(b => b.enabled && b.gameObject.active).ToList();
 		}
 
 		/// One frame, in Unity's order: Start, Update, invokes, coroutines, animation, OnGUI, then a pending scene load.
