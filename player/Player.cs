@@ -100,7 +100,7 @@ public static class Player
 				Host.Broadcast("OnApplicationFocus", false);
 				break;
 			case "show":
-				foreach (string name in rest.Split(' ').Where(n => n != "")) Show(Host.Object(name), name);
+				foreach (string name in Host.Object(rest) != null ? new[] { rest } : rest.Split(' ').Where(n => n != "")) Show(Host.Object(name), name);
 				return;
 			case "list":
 				foreach (GameObject go in Host.Objects) Show(go, go.name);

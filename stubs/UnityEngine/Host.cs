@@ -112,7 +112,7 @@ namespace UnityEngine
 					b.Call("Start");
 				}
 			}
-			foreach (MonoBehaviour b in Running()) if (b.started && b.enabled) b.Call("Update");
+			foreach (MonoBehaviour b in Running()) if (b.started && b.enabled && b.gameObject.active) b.Call("Update");
 			foreach (Invocation i in invokes.ToList())
 			{
 				if (!invokes.Contains(i) || clock + 1e-6 < i.at) continue;
@@ -124,7 +124,7 @@ namespace UnityEngine
 				if (routines.Contains(r) && frame >= r.resumeFrame && clock + 1e-6 >= r.resumeAt) r.Step();
 			foreach (Animation a in objects.SelectMany(o => o.components.OfType<Animation>()).ToList()) a.Sample();
 			drawing = new List<string>();
-			foreach (MonoBehaviour b in Running()) if (b.started && b.enabled) b.Call("OnGUI");
+			foreach (MonoBehaviour b in Running()) if (b.started && b.enabled && b.gameObject.active) b.Call("OnGUI");
 			if (!drawing.SequenceEqual(Controls)) foreach (string c in drawing) Print("gui " + c);
 			Controls = drawing;
 			keyDown = null;
