@@ -29,8 +29,6 @@ public class UIWidget : MonoBehaviour
 
 	public float finalAlpha { get { return mColor.a; } }
 
-	public Pivot pivot { get { return mPivot; } set { mPivot = value; mChanged = true; } }
-
 	/// Where the pivot stands in the widget, from (0, 0) at the bottom left to (1, 1) at the top right.
 	public Vector2 pivotOffset
 	{

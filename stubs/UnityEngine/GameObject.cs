@@ -38,8 +38,6 @@ namespace UnityEngine
 			Host.objects.Add(this);
 		}
 
-		public bool activeSelf { get { return mActive; } }
-
 		public bool active
 		{
 			get { return mActive; }
@@ -120,8 +118,8 @@ namespace UnityEngine
 
 		public Component GetComponent (string type) { return gameObject.GetComponent(type); }
 
-		/// Calls this component's method of that name, of any access; false when it has none.
-		internal bool Call (string method, object value = null)
+		/// This component's method of that name, of any access, taking at most one argument; null when it has none.
+		internal MethodInfo Method (string method)
 		{
 			MethodInfo m;
 			if (!methods.TryGetValue((GetType(), method), out m))
@@ -131,6 +129,13 @@ namespace UnityEngine
 						.FirstOrDefault(x => x.Name == method && x.GetParameters().Length <= 1);
 				methods[(GetType(), method)] = m;
 			}
+			return m;
+		}
+
+		/// Calls this component's method of that name, of any access; false when it has none.
+		internal bool Call (string method, object value = null)
+		{
+			MethodInfo m = Method(method);
 			if (m == null) return false;
 			object[] args = m.GetParameters().Length == 0 ? null : new object[] { value };
 			try

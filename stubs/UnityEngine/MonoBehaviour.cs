@@ -1,7 +1,6 @@
 // Stand-in for Unity's MonoBehaviour: coroutines started and stopped by name, and Invoke, InvokeRepeating, CancelInvoke.
 // Host runs them each frame after Update, on scaled time.
 using System.Collections;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -12,10 +11,7 @@ namespace UnityEngine
 		/// Runs the behaviour's IEnumerator method of that name (any access) up to its first yield, as Unity does.
 		public void StartCoroutine (string methodName)
 		{
-			MethodInfo m = null;
-			for (System.Type t = GetType(); m == null && t != null; t = t.BaseType)
-				m = t.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, System.Type.EmptyTypes, null);
-			Routine r = new Routine { owner = this, name = methodName, body = (IEnumerator)m.Invoke(this, null) };
+			Routine r = new Routine { owner = this, name = methodName, body = (IEnumerator)Method(methodName).Invoke(this, null) };
 			Host.routines.Add(r);
 			r.Step();
 		}
