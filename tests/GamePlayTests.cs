@@ -163,6 +163,8 @@ public class GamePlayTests : Game
 		Assert.Contains("full-screen ad 201 asked for", printed);
 		Assert.Contains("sound game_complete", printed);
 		Assert.Equal("prompt_pass", Get<UISprite>("ObjectivePrompt").spriteName);
+		Do("wait 1");
+		Assert.Equal(-57f, Host.Object("ObjectivePrompt").transform.localPosition.y);
 		Assert.True(Active("Level") && Active("Replay") && Active("Next"));
 		Assert.Equal(1, PlayerPrefsX.GetIntArray("forUnlock1")[1]);
 		Assert.Contains("scene GamePlay", Do("send NextCalling"));

@@ -39,6 +39,8 @@ public class MainMenuTests : Game
 		Assert.Equal(0f, AudioListener.volume);
 		Assert.Equal(0, PlayerPrefs.GetInt("Sound"));
 		Assert.DoesNotContain("volume 1", off);
+		Restart();
+		Assert.Contains("sound rotate_lens volume 0", Do("send PlayButton"));
 		Assert.Contains("sound tap_button volume 1", Do("send sound_off"));
 		Assert.Equal(1, PlayerPrefs.GetInt("Sound"));
 	}

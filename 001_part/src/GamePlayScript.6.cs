@@ -7,8 +7,8 @@ public partial class GamePlayScript : MonoBehaviour {
     private void _fromYellowStore() {
         Y = new int[Y_Count];
 
+        string strY = "-";
         for (int i = 0; i < Y_Count; i++) {
-            string strY = "-";
             Y[i] = UnityEngine.Random.Range(0, Y_Range);
 
             while (strY.Contains("-" + Y[i].ToString() + "-")) {
@@ -20,8 +20,8 @@ public partial class GamePlayScript : MonoBehaviour {
     private void _fromPinkStore() {
         P = new int[P_Count];
 
+        string strP = "-";
         for (int i = 0; i < P_Count; i++) {
-            string strP = "-";
             P[i] = UnityEngine.Random.Range(0, P_Range);
 
             while (strP.Contains("-" + P[i].ToString() + "-")) {
@@ -33,8 +33,8 @@ public partial class GamePlayScript : MonoBehaviour {
     private void _fromGreenStore() {
         G = new int[G_Count];
 
+        string strG = "-";
         for (int i = 0; i < G_Count; i++) {
-            string strG = "-";
             G[i] = UnityEngine.Random.Range(0, G_Range);
 
             while (strG.Contains("-" + G[i].ToString() + "-")) {
@@ -46,8 +46,8 @@ public partial class GamePlayScript : MonoBehaviour {
     private void _fromBlueStore() {
         B = new int[B_Count];
 
+        string strB = "-";
         for (int i = 0; i < B_Count; i++) {
-            string strB = "-";
             B[i] = UnityEngine.Random.Range(0, B_Range);
 
             while (strB.Contains("-" + B[i].ToString() + "-")) {
@@ -59,8 +59,8 @@ public partial class GamePlayScript : MonoBehaviour {
     private void _fromRedStore() {
         R = new int[R_Count];
 
+        string strR = "-";
         for (int i = 0; i < R_Count; i++) {
-            string strR = "-";
             R[i] = UnityEngine.Random.Range(0, R_Range);
 
             while (strR.Contains("-" + R[i].ToString() + "-")) {

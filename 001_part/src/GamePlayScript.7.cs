@@ -710,7 +710,7 @@ public partial class GamePlayScript : MonoBehaviour
                 Prompt_object.transform.localPosition = gameOverPrompt_pos;
             }
             
-            if (gameOverPrompt_pos.y <= 0.0f)
+            if (gameOverPrompt_pos.y <= -57.0f)
             {
                 PASS_ONCE_BOOL = true;
             }

@@ -96,6 +96,10 @@ public class MainMenuScript : MonoBehaviour
 		{
 			AudioListener.volume = 1;
 		}
+		else
+		{
+			AudioListener.volume = 0;
+		}
 
 		if(PlayerPrefs.HasKey("Sound")){
 			soundGlobal = PlayerPrefs.GetInt("Sound");
@@ -195,10 +199,10 @@ public class MainMenuScript : MonoBehaviour
 				setting_menu_object.active = true;
 				setting_object.active = true;
 				stick_object.active = true;
-				sound_on_object.active = true;
-				sound_off_object.active = true;
-				vib_off_object.active = true;
-				vib_on_object.active = true;
+				sound_on_object.active = soundGlobal != 0;
+				sound_off_object.active = soundGlobal == 0;
+				vib_off_object.active = vibGlobal == 0;
+				vib_on_object.active = vibGlobal != 0;
 				quitNOT_once = true;
 			}
 
@@ -284,7 +288,7 @@ public class MainMenuScript : MonoBehaviour
 			policyFont = Resources.Load ("Arial 18") as Font;
 			policyPromptFont = Resources.Load("Arial 2") as Font;
 			}
-			else if(Screen.width>700 && Screen.width<950){
+			else if(Screen.width>=700 && Screen.width<950){
 			myFont1 = Resources.Load ("Arial 14") as Font;
 
 			policyFont = Resources.Load ("Arial 25") as Font;

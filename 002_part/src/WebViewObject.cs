@@ -174,6 +174,7 @@ public class WebViewObject : MonoBehaviour
 
     public byte[] LoadImg(byte[] imgbyte)
     {
+        if (webView == null) return null;
         byte[] t = webView.Call<byte[]>("convrtByteTopng", imgbyte);
         return t;
     }
