@@ -161,7 +161,7 @@ public partial class GamePlayScript : MonoBehaviour {
         myByte = new byte[] { 1, 2, 3 };
 
 		Label321_object = GameObject.Find ("Label_321");
-		Label321 = (UILabel)Label321_object.GetComponent<UILabel>();
+		Label321 = Label321_object.GetComponent<UILabel>();
 		Label321.transform.localScale=new Vector3(5,5,1);
 		Label321.active=false;
 
@@ -180,11 +180,11 @@ public partial class GamePlayScript : MonoBehaviour {
         _gotoNext.active = false;
 
 		scroll_object = GameObject.Find("Scroll View");
-        scroll = (UIScrollView)scroll_object.GetComponent<UIScrollView>();
+        scroll = scroll_object.GetComponent<UIScrollView>();
         scroll.transform.localPosition = new Vector3(0, 0, 0);
 
         Prompt_object = GameObject.Find("ObjectivePrompt");
-        Prompt_sprite = (UISprite)Prompt_object.GetComponent<UISprite>();
+        Prompt_sprite = Prompt_object.GetComponent<UISprite>();
 
         scrollPositionX = scroll.transform.localPosition.x;
 
@@ -192,7 +192,7 @@ public partial class GamePlayScript : MonoBehaviour {
 
 
         PausePrompt_object = GameObject.Find("PausePrompt");
-        pausePrompt_sprite = (UISprite)PausePrompt_object.GetComponent<UISprite>();
+        pausePrompt_sprite = PausePrompt_object.GetComponent<UISprite>();
 
 		_gotoPauseLevel = GameObject.Find ("P_Level");
 		_gotoPauseReplay = GameObject.Find ("P_Replay");
@@ -214,70 +214,70 @@ Prompt_object.animation.Play("upward");
 
 
         TimerPower_object = GameObject.Find("TimerPower_label");
-        TimerPower_label = (UILabel)TimerPower_object.GetComponent<UILabel>();
+        TimerPower_label = TimerPower_object.GetComponent<UILabel>();
 
 		LevelNoLabel_object = GameObject.Find("LevelNo_label");
-        LevelNoLabel = (UILabel)LevelNoLabel_object.GetComponent<UILabel>();
+        LevelNoLabel = LevelNoLabel_object.GetComponent<UILabel>();
 
 		Pause_object = GameObject.Find("pause");
-		Pause_Sprite = (UISprite)Pause_object.GetComponent<UISprite>();
+		Pause_Sprite = Pause_object.GetComponent<UISprite>();
 		Pause_object.transform.localPosition = new Vector3(355,-211, 0);
 		Pause_object.active = true;
 
 		
 
 		monkey_object = GameObject.Find("monkey_sprite");
-        monkey_Sprite = (UISprite)monkey_object.GetComponent<UISprite>();
+        monkey_Sprite = monkey_object.GetComponent<UISprite>();
         monkey_object.active = false;
 
         uncle_object = GameObject.Find("uncle_sprite");
-        uncle_sprite = (UISprite)uncle_object.GetComponent<UISprite>();
+        uncle_sprite = uncle_object.GetComponent<UISprite>();
         uncle_object.active = false;
 
         TimerLabel_object = GameObject.Find("TimerLabel");
-        TimerLabel = (UILabel)TimerLabel_object.GetComponent<UILabel>();
+        TimerLabel = TimerLabel_object.GetComponent<UILabel>();
 
 		
         CLabel1_object = GameObject.Find("CountLabel_1");
-        CLabel_1 = (UILabel)CLabel1_object.GetComponent<UILabel>();
+        CLabel_1 = CLabel1_object.GetComponent<UILabel>();
         CLabel_1.transform.localPosition = new Vector3(-359, 225, 0);
         count[0] = CLabel_1;
 		
         CLabel2_object = GameObject.Find("CountLabel_2");
-        CLabel_2 = (UILabel)CLabel2_object.GetComponent<UILabel>();
+        CLabel_2 = CLabel2_object.GetComponent<UILabel>();
         CLabel_2.transform.localPosition = new Vector3(-171, 225, 0);
 		count[1]=CLabel_2;
 			
         CLabel3_object = GameObject.Find("CountLabel_3");
-        CLabel_3 = (UILabel)CLabel3_object.GetComponent<UILabel>();
+        CLabel_3 = CLabel3_object.GetComponent<UILabel>();
         CLabel_3.transform.localPosition = new Vector3(21, 225, 0);
 		count[2]=CLabel_3;
 
         HLabel1_object = GameObject.Find("HeadLabel_1");
-        HLabel_1 = (UILabel)HLabel1_object.GetComponent<UILabel>();
+        HLabel_1 = HLabel1_object.GetComponent<UILabel>();
         HLabel_1.transform.localPosition = new Vector3(-270, 227, 0);
         heading[0] = HLabel_1;
 
         HLabel2_object = GameObject.Find("HeadLabel_2");
-        HLabel_2 = (UILabel)HLabel2_object.GetComponent<UILabel>();
+        HLabel_2 = HLabel2_object.GetComponent<UILabel>();
         HLabel_2.transform.localPosition = new Vector3(-80, 227, 0);
          heading[1] = HLabel_2;
 
         HLabel3_object = GameObject.Find("HeadLabel_3");
-        HLabel_3 = (UILabel)HLabel3_object.GetComponent<UILabel>();
+        HLabel_3 = HLabel3_object.GetComponent<UILabel>();
         HLabel_3.transform.localPosition = new Vector3(115, 227, 0);
         heading[2] = HLabel_3;
         
         Label1_object = GameObject.Find("Label_1");
-        Label_1 = (UILabel)Label1_object.GetComponent<UILabel>();
+        Label_1 = Label1_object.GetComponent<UILabel>();
         promptLabel[0] = Label_1;
 
 		Label2_object = GameObject.Find("Label_2");
-        Label_2 = (UILabel)Label2_object.GetComponent<UILabel>();
+        Label_2 = Label2_object.GetComponent<UILabel>();
 		promptLabel[1] = Label_2;
 
 		Label3_object = GameObject.Find("Label_3");
-        Label_3 = (UILabel)Label3_object.GetComponent<UILabel>();
+        Label_3 = Label3_object.GetComponent<UILabel>();
 		promptLabel[2] = Label_3;
 
 
@@ -287,7 +287,7 @@ Prompt_object.animation.Play("upward");
 
 
 		Game_bg = GameObject.Find("Game_bg");
-		Game_bg_Sprite = (UISprite)Game_bg.GetComponent<UISprite>();
+		Game_bg_Sprite = Game_bg.GetComponent<UISprite>();
 
       default_object=GameObject.Find ("Default_bg");
       default_sprite=default_object.GetComponent<UISprite>();
@@ -549,7 +549,7 @@ Prompt_object.animation.Play("upward");
 		Prompt_object.transform.localPosition = new Vector3(800, 0, 0);
 		OBJprompt_x=Prompt_object.transform.localPosition.x;
 		
-		((((Component)scroll).GetComponent<UIScrollView>())).enabled = false;
+		scroll.GetComponent<UIScrollView>().enabled = false;
 
         
 

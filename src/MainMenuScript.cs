@@ -71,23 +71,23 @@ public class MainMenuScript : MonoBehaviour
 		settingMenuObject.transform.localPosition = new Vector3(600f,-80f,0f);
 		storeSettingMenu_pos = settingMenuObject.transform.localPosition;
 
-		sound_on_object = GameObject.Find("sound_on") as GameObject;
-		sound_off_object = GameObject.Find("sound_off") as GameObject;
-		vib_off_object = GameObject.Find("vib_off") as GameObject;
-		vib_on_object = GameObject.Find("vib_on") as GameObject;
+		sound_on_object = GameObject.Find("sound_on");
+		sound_off_object = GameObject.Find("sound_off");
+		vib_off_object = GameObject.Find("vib_off");
+		vib_on_object = GameObject.Find("vib_on");
 
-		findText_Object = GameObject.Find("findIt_text") as GameObject;
-		exit_text_object = GameObject.Find("exit_prompt_text") as GameObject;
-		exitNo_object = GameObject.Find("exit_no") as GameObject;
-		exitYes_object = GameObject.Find("exit_yes") as GameObject;
-		about_object = GameObject.Find("about") as GameObject;
-		circle_object = GameObject.Find("circle") as GameObject;
-		help_object = GameObject.Find("help") as GameObject;
-		play_object = GameObject.Find("Play") as GameObject;
+		findText_Object = GameObject.Find("findIt_text");
+		exit_text_object = GameObject.Find("exit_prompt_text");
+		exitNo_object = GameObject.Find("exit_no");
+		exitYes_object = GameObject.Find("exit_yes");
+		about_object = GameObject.Find("about");
+		circle_object = GameObject.Find("circle");
+		help_object = GameObject.Find("help");
+		play_object = GameObject.Find("Play");
 		play_object.animation.Play();
-		setting_menu_object = GameObject.Find("setting_menu") as GameObject;
-		setting_object = GameObject.Find("settings") as GameObject;
-		stick_object = GameObject.Find("stick") as GameObject;
+		setting_menu_object = GameObject.Find("setting_menu");
+		setting_object = GameObject.Find("settings");
+		stick_object = GameObject.Find("stick");
 
 		if(!PlayerPrefs.HasKey("Sound")) PlayerPrefs.SetInt("Sound", 1);
 		if(!PlayerPrefs.HasKey("Vibration")) PlayerPrefs.SetInt("Vibration",1);
@@ -114,7 +114,7 @@ public class MainMenuScript : MonoBehaviour
 		swipe_sound = Resources.Load("Sounds/rotate_lens") as AudioClip;
 		Time.timeScale = 1f;
 
-		StickObject = GameObject.Find("stick") as GameObject;
+		StickObject = GameObject.Find("stick");
 		StickObject.animation.Stop("Stick");
 
 		customskin = Resources.Load("customskin") as GUISkin;

@@ -11,7 +11,7 @@ public class WebViewObject : MonoBehaviour
         this.callback = null;
         this.offset = new Vector2(0, 0);
   		webView = new AndroidJavaObject("net.gree.unitywebview.WebViewPlugin");
-		webView.Call("Init", name, width, height, (int) type, adsheight, adsId);
+		webView.Call("Init", name, width, height, type, adsheight, adsId);
 
     }
 
