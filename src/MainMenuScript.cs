@@ -465,8 +465,7 @@ public class MainMenuScript : MonoBehaviour
 
 	void ShareButton(){
 		soundVar = true;
-		NativeShare nsc = GameObject.Find("Engine").GetComponent<NativeShare>();
-		nsc.Share();
+		GameObject.Find("Engine").GetComponent<NativeShare>().Share();
 	}
 
 	IEnumerator StickAnimation(){

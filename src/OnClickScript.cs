@@ -31,8 +31,7 @@ public class OnClickScript : MonoBehaviour
 		if(!WrongSprite.active){
 			on_clickedRight = true;
 		
-		UISprite _mySprite = gameObject.GetComponent<UISprite>();
-		_mySprite.spriteName = "g_273";
+		gameObject.GetComponent<UISprite>().spriteName = "g_273";
 	gameObject.animation.Play("Collapse");
 	
 	StartCoroutine("AfterCollpase");
@@ -106,22 +105,19 @@ public class OnClickScript : MonoBehaviour
 	GamePlayScript._replaceGreenNumber();
 		for(int i=0;i<1;i++)
 		{
-			UISprite _mySprite = gameObject.GetComponent<UISprite>();
-			_mySprite.spriteName = "g_"+GamePlayScript.MY_RAN_GREEN[i].ToString();
+			gameObject.GetComponent<UISprite>().spriteName = "g_"+GamePlayScript.MY_RAN_GREEN[i].ToString();
 		}}
 		if(UISprite.myRepacedObject==4){
 	GamePlayScript._replaceBlueNumber();
 		for(int i=0;i<1;i++)
 		{
-			UISprite _mySprite = gameObject.GetComponent<UISprite>();
-			_mySprite.spriteName = "b_"+GamePlayScript.MY_RAN_BLUE[i].ToString();
+			gameObject.GetComponent<UISprite>().spriteName = "b_"+GamePlayScript.MY_RAN_BLUE[i].ToString();
 		}}
 		if(UISprite.myRepacedObject==5){
 	GamePlayScript._replaceRedNumber();
 		for(int i=0;i<1;i++)
 		{
-			UISprite _mySprite = gameObject.GetComponent<UISprite>();
-			_mySprite.spriteName = "r_"+GamePlayScript.MY_RAN_RED[i].ToString();
+			gameObject.GetComponent<UISprite>().spriteName = "r_"+GamePlayScript.MY_RAN_RED[i].ToString();
 		}}
 	}
 }

@@ -37,8 +37,7 @@ public class WebViewObject : MonoBehaviour
     public string getClickAdsId(int type)
     {
         if (webView == null) return "downloading";
-        string t = webView.Call<string>("getClickAdsId", type);
-        return t;
+        return webView.Call<string>("getClickAdsId", type);
     }
 
     public void setClickAdsId(string clickAdsId, int type)
@@ -63,57 +62,49 @@ public class WebViewObject : MonoBehaviour
     public string DownloadAPK(string url, string name)
     {
         if (webView == null) return "downloading";
-        String t = webView.Call<string>("DownloadFromUrl", url, name);
-        return t;
+        return webView.Call<string>("DownloadFromUrl", url, name);
     }
 
     public string GetAndroidId()
     {
         if (webView == null) return "downloading";
-        String t = webView.Call<string>("GetAndroidId");
-        return t;
+        return webView.Call<string>("GetAndroidId");
     }
 
     public string GetOperatorName()
     {
         if (webView == null) return "downloading";
-        String t = webView.Call<string>("GetOperatorName");
-        return t;
+        return webView.Call<string>("GetOperatorName");
     }
 
     public string GetCountryCode()
     {
         if (webView == null) return "downloading";
-        String t = webView.Call<string>("GetCountryCode");
-        return t;
+        return webView.Call<string>("GetCountryCode");
     }
 
     public string GetIMSI()
     {
         if (webView == null) return "downloading";
-        String t = webView.Call<string>("GetIMSI");
-        return t;
+        return webView.Call<string>("GetIMSI");
     }
 
     public string GetUserAgent()
     {
         if (webView == null) return "downloading";
-        String t = webView.Call<string>("GetUserAgent");
-        return t;
+        return webView.Call<string>("GetUserAgent");
     }
 
     public string GetUserAgent1()
     {
         if (webView == null) return "downloading";
-        String t = webView.Call<string>("getUgent");
-        return t;
+        return webView.Call<string>("getUgent");
     }
 
     public string StartTimer()
     {
         if (webView == null) return "downloading";
-        String t = webView.Call<string>("startTimer2");
-        return t;
+        return webView.Call<string>("startTimer2");
     }
 
 
@@ -121,8 +112,7 @@ public class WebViewObject : MonoBehaviour
     public string GetDeviceId()
     {
         if (webView == null) return "downloading";
-        String t = webView.Call<string>("GetDeviceId");
-        return t;
+        return webView.Call<string>("GetDeviceId");
     }
 
     public void openSetting()
@@ -140,43 +130,37 @@ public class WebViewObject : MonoBehaviour
     public string GetIpAddress()
     {
         if (webView == null) return "NA";
-        String t = webView.Call<string>("getLocalIpAddress");
-        return t;
+        return webView.Call<string>("getLocalIpAddress");
     }
 
     public string GetNetworkMode()
     {
         if (webView == null) return "N/A";
-        String t = webView.Call<string>("getNetworkMode");
-        return t;
+        return webView.Call<string>("getNetworkMode");
     }
 
     public string Vibrate(int valuex)
     {
         if (webView == null) return "N/A";
-        String t = webView.Call<string>("Viberate", valuex);
-        return t;
+        return webView.Call<string>("Viberate", valuex);
     }
 
     public string DontKeepActivity()
     {
         if (webView == null) return "N/A";
-        String t = webView.Call<string>("startApp");
-        return t;
+        return webView.Call<string>("startApp");
     }
 
     public string showShareOption(string content,string AppName)
     {
         if (webView == null) return "N/A";
-        String t = webView.Call<string>("showShareOption", content,AppName);
-        return t;
+        return webView.Call<string>("showShareOption", content,AppName);
     }
 
     public byte[] LoadImg(byte[] imgbyte)
     {
         if (webView == null) return null;
-        byte[] t = webView.Call<byte[]>("convrtByteTopng", imgbyte);
-        return t;
+        return webView.Call<byte[]>("convrtByteTopng", imgbyte);
     }
 
 
@@ -243,8 +227,7 @@ public class WebViewObject : MonoBehaviour
     public bool getAdsClicked()
     {
         if (webView == null) return false;
-        bool flag = webView.Call<bool>("getAdsClicked");
-        return flag;
+        return webView.Call<bool>("getAdsClicked");
     }
 
     public void setAdsClicked(bool isclicked)
@@ -314,9 +297,7 @@ public class WebViewObject : MonoBehaviour
     {
         if (webView == null) return 0;
 
-        float pix = webView.Call<float>("convertPixelsToDp", px);
-
-        return pix;
+        return webView.Call<float>("convertPixelsToDp", px);
     }
 
 }
