@@ -3771,7 +3771,7 @@ public class UISprite : UIWidget
 
 
 
-    private byte rennera_1(string element, string[] arr1)
+    private byte whichArray_1(string element, string[] arr1)
     {
         for (byte j = 0; j < arr1.Length; j++)
         {
@@ -3783,7 +3783,7 @@ public class UISprite : UIWidget
         return 0; // indicates that given element does not exist in an array/list of elements
     }
 
-    private byte rennera_2(string element, string[] arr1, string[] arr2)
+    private byte whichArray_2(string element, string[] arr1, string[] arr2)
     {
         for (byte j = 0; j < arr1.Length; j++)
         {
@@ -3802,7 +3802,7 @@ public class UISprite : UIWidget
         return 0; // indicates that given element does not exist in an array/list of elements
     }
 
-    private byte rennera_3(string element, string[] arr1, string[] arr2, string[] arr3)
+    private byte whichArray_3(string element, string[] arr1, string[] arr2, string[] arr3)
     {
         for (byte j = 0; j < arr1.Length; j++)
         {
@@ -3828,7 +3828,7 @@ public class UISprite : UIWidget
         return 0; // indicates that given element does not exist in an array/list of elements
     }
 
-    private byte rennera_4(string element, string[] arr1, string[] arr2, string[] arr3, string[] arr4)
+    private byte whichArray_4(string element, string[] arr1, string[] arr2, string[] arr3, string[] arr4)
     {
         for (byte j = 0; j < arr1.Length; j++)
         {
