@@ -530,8 +530,8 @@ public partial class GamePlayScript : MonoBehaviour
     private bool IsInArray(int element, int[] arr)
     {
 
-        for (int fg = 0; fg < arr.Length; fg++)
-            if (element == arr[fg])
+        for (int i = 0; i < arr.Length; i++)
+            if (element == arr[i])
                 return true;
 
         return false;
