@@ -967,7 +967,7 @@ public partial class GamePlayScript : MonoBehaviour
 			FinalCounter = 8;
 			YellowStore = new int[] {    };
 			PinkStore = new int[] {  };
-			GreenStore = new int[] {   106, 109, 108, 126, 96, 108 };
+			GreenStore = new int[] {   106, 109, 126, 96, 108 };
 			BlueStore = new int[] {     156, 157, 158, 159, 160, 161, 162, 163, 164, 150, 155 };
 			RedStore = new int[] {   195, 196, 197, 194, 203 };
 			B_Count = 1;
@@ -977,7 +977,7 @@ public partial class GamePlayScript : MonoBehaviour
 			R_Range = 4;
 			_fromRedStore ();
 			G_Count = 1;
-			G_Range = 4;
+			G_Range = 3;
 			_fromGreenStore ();
 				
 			YellowObjective = new int[] {  };
@@ -1067,13 +1067,13 @@ public partial class GamePlayScript : MonoBehaviour
 			YellowStore = new int[] {     };
 			PinkStore = new int[] {    };
 			GreenStore = new int[] {    124, 99, 107 };
-			BlueStore = new int[] {    164, 154, 167, 157, 165, 154 };
+			BlueStore = new int[] {    164, 167, 157, 165, 154 };
 			RedStore = new int[] {    193, 196, 197, 195, 194, 199 };
 			R_Count = 1;
 			R_Range = 5;
 			_fromRedStore ();
 			B_Count = 1;
-			B_Range = 4;
+			B_Range = 3;
 			_fromBlueStore ();
 				
 			YellowObjective = new int[] {  };

@@ -1034,12 +1034,12 @@ public partial class GamePlayScript : MonoBehaviour {
 			
 			YellowStore			= new int[] {206};
 			PinkStore	 		= new int[] {208, 59};
-			GreenStore	 		= new int[] {103, 104, 211, 115, 211, 212, 92};
+			GreenStore	 		= new int[] {103, 104, 115, 211, 212, 92};
 			BlueStore			= new int[] {165, 166, 167};
 			RedStore	 		= new int[] {198};
 			
 			G_Count				= 1;
-			G_Range				= 3;
+			G_Range				= 2;
 			_fromGreenStore();
 			
 			B_Count				= 1;

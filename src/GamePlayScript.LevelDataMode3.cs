@@ -885,7 +885,7 @@ public partial class GamePlayScript : MonoBehaviour {
 			PinkStore = new[]{62,63 };	
 			GreenStore = new[]{119,120,121,85,107};	
 			BlueStore = new[]{ 154, 167 ,157, 224, 152, 153 };
-			RedStore = new[]{195, 196, 197, 194, 226 , 227  , 197  };		
+			RedStore = new[]{195, 196, 194, 226 , 227  , 197  };		
 			
 			G_Count=1;
 			G_Range=2;
@@ -896,7 +896,7 @@ public partial class GamePlayScript : MonoBehaviour {
 			_fromBlueStore();
 			
 			R_Count=1;
-			R_Range=4;
+			R_Range=3;
 			_fromRedStore();
 			
 			YellowObjective = new[]{31,216,5 };

@@ -392,13 +392,13 @@ public partial class GamePlayScript : MonoBehaviour
 			YellowStore = new int[]{232};
 			PinkStore = new int[]{40, 238, 247};
 			GreenStore = new int[]{124, 254, 262, 125, 126, 127};
-			BlueStore = new int[]{157, 158, 160, 161, 162, 163, 164, 265, 159, 140, 144, 170, 154, 169};
+			BlueStore = new int[]{157, 158, 160, 161, 162, 163, 164, 265, 140, 144, 170, 154, 169};
 			RedStore = new int[]{203, 269, 198, 271};
 			G_Count = 1;
 			G_Range = 3;
 			_fromGreenStore();
 			B_Count = 1;
-			B_Range = 9;
+			B_Range = 8;
 			_fromBlueStore();
 			R_Count = 1;
 			R_Range = 2;

@@ -139,6 +139,18 @@ public class GamePlayTests : Game
 		Assert.Equal(1, LevelSelectionScript.LevelNo);
 	}
 
+	[Theory]
+	[InlineData(1, 36)]
+	[InlineData(1, 39)]
+	[InlineData(2, 31)]
+	[InlineData(3, 29)]
+	[InlineData(4, 14)]
+	public void A_level_whose_random_objective_shares_a_store_with_fixed_ones_always_starts (int mode, int level)
+	{
+		((int[])typeof(UIImageButton).GetField("forUnlock_" + mode).GetValue(null))[level - 1] = 1;
+		for (int start = 0; start < 40; start++) StartLevel(mode, level);
+	}
+
 	[Fact]
 	public void Time_out_fails_the_level_with_an_ad_and_offers_levels_and_replay ()
 	{
