@@ -468,14 +468,14 @@ public partial class GamePlayScript : MonoBehaviour
 			FinalCounter = 7;
 			YellowStore = new int[] {   };
 			PinkStore = new int[] {     };
-			GreenStore = new int[] {   101, 146 };
-			BlueStore = new int[] {   };
+			GreenStore = new int[] {   101 };
+			BlueStore = new int[] {   146 };
 			RedStore = new int[] {   202, 203, 201, 197, 196 };
 				
 			YellowObjective = new int[] {    };
 			PinkObjective = new int[] {    };
-			GreenObjective = new int[] {   101, 146 };
-			BlueObjective = new int[] {   };
+			GreenObjective = new int[] {   101 };
+			BlueObjective = new int[] {   146 };
 			RedObjective = new int[] {   202, 203, 201, 197, 196 };
 			break;
 		case 19:

@@ -1167,7 +1167,7 @@ public partial class GamePlayScript : MonoBehaviour {
 			FinalCounter = 16;
 			YellowStore = new[]{24,25, 23 ,214 };
 			PinkStore = new[]{60, 61 , 52 ,218, 209 ,208 };	
-			GreenStore = new[]{207,134,83 };			
+			GreenStore = new[]{107,134,83 };			
 			BlueStore = new[]{224,155 };	
 			RedStore = new[]{226 , 227 ,193 };
 			
@@ -1181,7 +1181,7 @@ public partial class GamePlayScript : MonoBehaviour {
 			
 			YellowObjective = new[]{YellowStore[Y[0]],23 ,214 };
 			PinkObjective = new[]{60, 61 , 52 ,218, 209 ,208 };
-			GreenObjective = new[]{207,134,83 };			
+			GreenObjective = new[]{107,134,83 };			
 			BlueObjective = new[]{224,155 };	
 			RedObjective = new[]{RedStore[R[0]], 193  };
 			

@@ -284,14 +284,14 @@ public partial class GamePlayScript : MonoBehaviour
 			labelName = new string[]{"Hats", "Birds+Santa Hat", "Animal+Eye Glass", "Cup Cakes", "Burger", "Knives", "Teddy Bear", "Dice"};
 			FinalCounter = 18;
 			YellowStore = new int[]{10};
-			PinkStore = new int[]{46, 250, 160, 218};
+			PinkStore = new int[]{46, 250, 218};
 			GreenStore = new int[]{253, 261, 98, 103, 130, 124};
-			BlueStore = new int[]{138, 164, 154, 166};
+			BlueStore = new int[]{138, 164, 154, 166, 160};
 			RedStore = new int[]{201, 193, 195};
 			YellowObjective = new int[]{10};
-			PinkObjective = new int[]{46, 250, 160, 218};
+			PinkObjective = new int[]{46, 250, 218};
 			GreenObjective = new int[]{253, 261, 98, 103, 130, 124};
-			BlueObjective = new int[]{138, 164, 154, 166};
+			BlueObjective = new int[]{138, 164, 154, 166, 160};
 			RedObjective = new int[]{201, 193, 195};
 			break;
 		case 11:
@@ -557,13 +557,13 @@ public partial class GamePlayScript : MonoBehaviour
 			labelCounter = new byte[]{socks_counter, basket_counter, dolphin_counter, fish_counter, instrument_counter, book_counter, bauble_counter, cupHollyBerry_counter};
 			labelName = new string[]{"Socks", "Basket", "Dolphin", "Fish", "Instruments", "Book", "Baubles", "Cup Cake With Holly Berry"};
 			FinalCounter = 18;
-			YellowStore = new int[]{232, 24, 25, 233, 246};
-			PinkStore = new int[]{250, 247, 60, 61};
+			YellowStore = new int[]{232, 24, 25, 233};
+			PinkStore = new int[]{250, 247, 60, 61, 246};
 			GreenStore = new int[]{96, 125, 127, 108};
 			BlueStore = new int[]{173, 139, 154};
 			RedStore = new int[]{184, 182};
-			YellowObjective = new int[]{232, 24, 25, 233, 246};
-			PinkObjective = new int[]{250, 247, 60, 61};
+			YellowObjective = new int[]{232, 24, 25, 233};
+			PinkObjective = new int[]{250, 247, 60, 61, 246};
 			GreenObjective = new int[]{96, 125, 127, 108};
 			BlueObjective = new int[]{173, 139, 154};
 			RedObjective = new int[]{184, 182};

@@ -151,6 +151,22 @@ public class GamePlayTests : Game
 		for (int start = 0; start < 40; start++) StartLevel(mode, level);
 	}
 
+	[Theory]
+	[InlineData(1, 18)]
+	[InlineData(3, 38)]
+	[InlineData(4, 10)]
+	[InlineData(4, 20)]
+	public void A_level_whose_objectives_name_ids_of_other_colours_plays_to_its_end (int mode, int level)
+	{
+		((int[])typeof(UIImageButton).GetField("forUnlock_" + mode).GetValue(null))[level - 1] = 1;
+		for (int play = 0; play < 5; play++)
+		{
+			StartLevel(mode, level);
+			Do("wait 6");
+			CompleteLevel();
+		}
+	}
+
 	[Fact]
 	public void Time_out_fails_the_level_with_an_ad_and_offers_levels_and_replay ()
 	{
